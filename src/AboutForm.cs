@@ -140,6 +140,8 @@ namespace DorsaVia.Windows.Forms
 		/// </summary>
 		private void RedesignForm() 
 		{
+			// The layout methods set the caption to their placeholder, so it is set again here.
+			this.Text = this.prodname;
 			this.product_label.Text = this.prodname;
 			this.version_label.Text = this.version;
 
@@ -362,6 +364,9 @@ namespace DorsaVia.Windows.Forms
 			// placeholder texts from the constructor's portrait build.
 			if(orientation_local != this.orientation) 
 			{
+				// Set before the build, since the layout's own ClientSize raises a nested Resize
+				// that must not build a second set of controls under this one.
+				this.orientation = orientation_local;
 				// Each layout method creates a fresh set of controls and assigns them to the same
 				// fields, so the old set is removed first; otherwise both sets would sit on the
 				// form. Texts, images and visibility set on the old controls are lost and are
@@ -381,7 +386,6 @@ namespace DorsaVia.Windows.Forms
 						break;
 				}
 
-				this.orientation = orientation_local;
 				// With bottom docking the width follows the parent page; only the 31-pixel height
 				// set here carries over.
 				this.PB_pllogo.Size = new Size(0,31);

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using DorsaVia.Windows.Forms;
-using DorsaVia.SVG;
 
 namespace DorsaVia.Windows.Forms
 {
