@@ -1,0 +1,43 @@
+using System;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DorsaVia.Windows.Forms.Tests
+{
+	public class SplashTests
+	{
+		/// <summary>Runs work on a worker thread while this thread keeps handling messages.</summary>
+		static void OnWorker(ThreadStart work)
+		{
+			Thread worker = new Thread(work);
+			worker.Start();
+			while (!worker.Join(5))
+				Application.DoEvents();
+		}
+
+		[Fact]
+		public void StatusFromAWorkerShowsAndAdvancesTheBarAndCloseWorksFromThere()
+		{
+			Image icon = new Bitmap(32, 32);
+			SplashForm splash = new SplashForm(2, "Title", "Version 1", icon);
+			splash.Show();
+			Assert.Equal("DorsaVia\r\nTitle", Ui.Text(splash, "LBL_prodname"));
+			Assert.Equal("Version 1", Ui.Text(splash, "LBL_version"));
+			Assert.Equal("Copyright © 2005-" + DateTime.Today.Year, Ui.Text(splash, "LBL_copyright"));
+			Assert.Same(icon, Ui.Find<PictureBox>(splash, "PB_icon").Image);
+			ProgressBar bar = Ui.Find<ProgressBar>(splash, "PGB");
+
+			OnWorker(() => splash.dUpdateStatus("Loading"));
+			Assert.Equal("Loading", Ui.Text(splash, "LBL_status"));
+			Assert.Equal(1, bar.Value);
+			OnWorker(() => splash.dUpdateStatus("Starting"));
+			Assert.Equal("Starting", Ui.Text(splash, "LBL_status"));
+			Assert.Equal(2, bar.Value);
+
+			OnWorker(() => splash.CloseSplashscreen(null, EventArgs.Empty));
+			Assert.True(splash.IsDisposed);
+		}
+	}
+}
