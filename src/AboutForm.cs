@@ -12,8 +12,8 @@ namespace DorsaVia.Windows.Forms
 		private string prodname;
 		private string customversion;
 		/// <summary>
-		/// Null means registered as far as RearrangeForm is concerned; it is set to null after a
-		/// matching key.
+		/// Null means registered as far as RearrangeForm is concerned; it is set to null for an
+		/// unlocked product and after a matching key.
 		/// </summary>
 		private string RPN;
 		private string PL_id;
@@ -58,10 +58,10 @@ namespace DorsaVia.Windows.Forms
 			/// </summary>
 			public AboutForm(string productname,string version_long, Image iconimage,string customversion,string PL_id, string RPN, string lang, string username)
 			{
-				// RPN null, empty or whitespace means the product is unlocked, and the
-				// registration tab is removed below. username is the owner name the key is
-				// computed from; an empty string shows the owner-information hint instead of the
-				// key row.
+				// RPN null, empty or whitespace means the product is unlocked: it is kept as null,
+				// and the registration tab is removed below and after each layout build. username
+				// is the owner name the key is computed from; an empty string shows the
+				// owner-information hint instead of the key row.
 				this.prodiconimage = iconimage;
 				this.prodname = productname;
 				this.version = version_long;
@@ -95,6 +95,7 @@ namespace DorsaVia.Windows.Forms
 			
 					// Index 1 is the registration page.
 					this.tabControl1.TabPages.RemoveAt(1);
+					this.RPN = null;
 				}
 			}
 
@@ -124,7 +125,7 @@ namespace DorsaVia.Windows.Forms
 			this.InitializeComponent_PORTRAIT();
 
 			// The registration tab and the status line are hidden, since this form never offers
-			// key entry.
+			// key entry; RedesignForm hides them again after each layout build.
 			this.tabControl1.TabPages.RemoveAt(1);
 			this.register_label.Visible = false;
 			this.Text = this.prodname;
@@ -159,11 +160,16 @@ namespace DorsaVia.Windows.Forms
 			// the static range in the layout placeholder.
 			this.copyright_label.Text = "Copyright 2005-" + DateTime.Today.Year + " DorsaVia\n" + myLanguageManager.Translate("All rights reserved.");
 
-			// PL_OTA shows the logo picture instead of the website text and drops the registration
-			// tab.
+			// An unlocked product and PL_OTA have no registration tab; the registration-disabled
+			// form, the only one without an owner name, has no status line either.
+			if (this.RPN == null || this.customversion.CompareTo("PL_OTA") == 0)
+				this.tabControl1.TabPages.RemoveAt(1);
+			if (this.username == null)
+				this.register_label.Visible = false;
+
+			// PL_OTA shows the logo picture instead of the website text.
 			if (this.customversion.CompareTo("PL_OTA") == 0) 
 			{
-				this.tabControl1.TabPages.RemoveAt(1);
 				this.customversion_label.Visible = false;
 				this.PB_pllogo.Visible = true;
 			}

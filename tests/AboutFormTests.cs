@@ -104,6 +104,53 @@ namespace DorsaVia.Windows.Forms.Tests
 			}
 		}
 
+		[Theory]
+		[InlineData(null, "HDG", "Unlocked Full Version")]
+		[InlineData("", "HDG", "Unlocked Full Version")]
+		[InlineData(" ", "PL_OTA", "Visit us at http://www.dorsavia.com")]
+		public void UnlockedFormKeepsNoRegistrationTabAfterItsLayoutIsBuilt(string rpn, string customversion, string status)
+		{
+			using (AboutForm form = Ui.ShowFull(new AboutForm("Prod", "1.0", Icon, customversion, "77", rpn, "EN", "Anna")))
+			{
+				Assert.Equal(new[] { "About" }, Ui.Find<TabControl>(form, "tabControl1").TabPages.Cast<TabPage>().Select(p => p.Text));
+				Label line = Ui.Find<Label>(form, "register_label");
+				Assert.Equal(status, line.Text);
+				Assert.NotEqual(Color.Red.ToArgb(), line.ForeColor.ToArgb());
+			}
+		}
+
+		[Fact]
+		public void RegistrationDisabledFormShowsOnlyTheAboutTabAndNoStatusLine()
+		{
+			using (AboutForm form = Ui.ShowFull(new AboutForm("Prod", "1.0", Icon, "HDG", "7", "EN")))
+			{
+				Assert.Equal("Prod", Ui.Text(form, "product_label"));
+				Assert.Equal("Visit us at\nhttp://www.dorsavia.com", Ui.Text(form, "customversion_label"));
+				Assert.Single(Ui.Find<TabControl>(form, "tabControl1").TabPages);
+				Assert.False(Ui.Find<Label>(form, "register_label").Visible);
+			}
+		}
+
+		[Fact]
+		public void ResizeBuildsTheLayoutOfTheScreenOnceAndAppliesTextsAndStateAgain()
+		{
+			using (AboutForm form = new AboutForm("Prod", "1.0", Icon, "HDG", "7", "123", "EN", "Anna"))
+			{
+				Label first = Ui.Find<Label>(form, "product_label");
+				Ui.ShowFull(form);
+				Label built = Ui.Find<Label>(form, "product_label");
+				Assert.NotSame(first, built);
+				Assert.Equal("Prod", built.Text);
+				// The portrait layout of a 240x320 screen puts the icon under the version.
+				Assert.Equal(new Point(109, 52), Ui.Find<PictureBox>(form, "producticon_image").Location);
+				Assert.Equal("Restricted Demo Version", Ui.Text(form, "register_label"));
+				Assert.Equal(2, Ui.Find<TabControl>(form, "tabControl1").TabPages.Count);
+
+				form.Height -= 10;
+				Assert.Same(built, Ui.Find<Label>(form, "product_label"));
+			}
+		}
+
 		[Fact]
 		public void BlankKeyIsIgnored()
 		{
