@@ -21,9 +21,7 @@ namespace DorsaVia.Windows.Forms
 			this.WindowState = FormWindowState.Maximized;
 			this.BackColor = Color.White;
 			this.ForeColor = Color.Black;
-
-			// offscreen buffer surface
-			offi = new Bitmap(this.Width, this.Height);
+			// The buffer is made by the first paint, once the form has the size it is shown at.
 		}
 
 		protected override void Dispose( bool disposing )

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -38,6 +39,30 @@ namespace DorsaVia.Windows.Forms.Tests
 
 			OnWorker(() => splash.CloseSplashscreen(null, EventArgs.Empty));
 			Assert.True(splash.IsDisposed);
+		}
+	
+		[Fact]
+		public void FullscreenSplashShowsTheImageAtTheTopAndBothLinesAtTheBottomEdge()
+		{
+			Bitmap image = new Bitmap(100, 100);
+			using (Graphics g = Graphics.FromImage(image))
+				g.Clear(Color.Red);
+			using (FullscreenSplash splash = new FullscreenSplash())
+			{
+				splash.SplashImage = image;
+				Ui.ShowFull(splash);
+				splash.SetVersionText("Version 2");
+				splash.SetStatusText("Loading...");
+				Bitmap drawn = Ui.Draw(splash);
+				Assert.Equal(Color.Red.ToArgb(), drawn.GetPixel(0, 0).ToArgb());
+				// Rows below the image with text on the white background: the two 8-point lines
+				// fill the last 26 or so.
+				Func<int, Func<Color, bool>, bool> any = (y, test) => Enumerable.Range(0, 240).Any(x => test(drawn.GetPixel(x, y)));
+				int[] inked = Enumerable.Range(100, 220).Where(y => any(y, c => c.GetBrightness() < 0.5) && any(y, c => c.ToArgb() == Color.White.ToArgb())).ToArray();
+				Assert.InRange(inked.Min(), 290, 300);
+				Assert.Contains(inked, y => y >= 315);
+				Assert.Contains(inked, y => y >= 300 && y < 306);
+			}
 		}
 	}
 }
