@@ -370,6 +370,14 @@ namespace DorsaVia.Windows.Forms
 
         
 
+        /// <summary>
+        /// Left and Right step the selection, so they reach KeyDown instead of moving the focus.
+        /// </summary>
+        protected override bool IsInputKey(Keys keyData)
+        {
+            return keyData == Keys.Left || keyData == Keys.Right || base.IsInputKey(keyData);
+        }
+
         private void HorizontalTouchIconBar_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Left)

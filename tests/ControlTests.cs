@@ -120,6 +120,23 @@ namespace DorsaVia.Windows.Forms.Tests
 		}
 
 		[Fact]
+		public void LeftAndRightKeysStepTheSelectionWithinTheItems()
+		{
+			List<int> changed = new List<int>(), selected = new List<int>();
+			HorizontalTouchIconBar bar = Bar(changed, selected);
+			bar.FindForm().Controls.Add(new Button { Top = 100 });
+			bar.Focus();
+			foreach (Keys key in new[] { Keys.Right, Keys.Right, Keys.Left, Keys.Left, Keys.Left })
+				Ui.Key(bar, key);
+			Assert.Equal(new[] { 1, 2, 1, 0, 0 }, changed);
+			Assert.True(bar.Focused);
+			bar.SetID(7);
+			Ui.Key(bar, Keys.Right);
+			Assert.Equal(7, changed.Last());
+			bar.FindForm().Dispose();
+		}
+
+		[Fact]
 		public void AnnouncerCentresTheTitleWithItsShadowAndWrapsALongSubtitleBelow()
 		{
 			ModuleAnnouncer announcer = new ModuleAnnouncer { Size = new Size(240, 160), BackColor = Color.Black, ForeColor = Color.White };

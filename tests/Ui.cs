@@ -44,6 +44,18 @@ namespace DorsaVia.Windows.Forms.Tests
 				.Invoke(control, new object[] { e });
 		}
 
+		/// <summary>
+		/// Delivers a key press to the control as the message loop does: pre-processing, which
+		/// handles dialog keys, then the control's own window procedure.
+		/// </summary>
+		public static void Key(Control control, Keys key)
+		{
+			Message message = Message.Create(control.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+			if (!control.PreProcessMessage(ref message))
+				typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { message });
+			Pump(20);
+		}
+
 		public static MouseEventArgs Touch(int x, int y)
 		{
 			return new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
