@@ -21,7 +21,7 @@ namespace DorsaVia.Windows.Forms
 			this.WindowState = FormWindowState.Maximized;
 			this.BackColor = Color.White;
 			this.ForeColor = Color.Black;
-			// The buffer is made by the first paint, once the form has the size it is shown at.
+			// The buffer is made by OnPaint, at the size the form is shown at.
 		}
 
 		protected override void Dispose( bool disposing )
@@ -53,8 +53,14 @@ namespace DorsaVia.Windows.Forms
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
-			if ( offi == null )
+			// Made anew when the form has changed size since, e.g. when it is maximized after the
+			// first paint.
+			if ( offi == null || offi.Size != this.Size )
+			{
+				if ( offi != null )
+					offi.Dispose();
 				offi = new Bitmap(this.Width, this.Height);
+			}
 			System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(offi);
 			g.Clear(this.BackColor);
 			g.DrawImage(splashImage, 0, 0);

@@ -50,9 +50,11 @@ namespace DorsaVia.Windows.Forms.Tests
 			using (FullscreenSplash splash = new FullscreenSplash())
 			{
 				splash.SplashImage = image;
-				Ui.ShowFull(splash);
+				// The caller sets the texts at once; the form reaches full screen after that.
+				splash.Show();
 				splash.SetVersionText("Version 2");
 				splash.SetStatusText("Loading...");
+				Ui.ShowFull(splash);
 				Bitmap drawn = Ui.Draw(splash);
 				Assert.Equal(Color.Red.ToArgb(), drawn.GetPixel(0, 0).ToArgb());
 				// Rows below the image with text on the white background: the two 8-point lines
