@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -151,16 +152,21 @@ namespace DorsaVia.Windows.Forms.Tests
 			}
 		}
 
+		/// <summary>Types the key and taps Enter; returns the captions of the message boxes shown.</summary>
+		static List<string> EnterKey(AboutForm form, string key)
+		{
+			Registration(form);
+			Ui.Find<TextBox>(form, "regcode_textbox").Text = key;
+			return Ui.WithDialogs(() => Ui.Find<Button>(form, "register_button").PerformClick());
+		}
+
 		[Fact]
 		public void BlankKeyIsIgnored()
 		{
 			using (AboutForm form = Demo("HDG", "EN"))
 			{
-				Registration(form);
-				TextBox key = Ui.Find<TextBox>(form, "regcode_textbox");
-				key.Text = "   ";
-				Assert.Empty(Ui.WithDialogs(() => Ui.Find<Button>(form, "register_button").PerformClick()));
-				Assert.Equal("   ", key.Text);
+				Assert.Empty(EnterKey(form, "   "));
+				Assert.Equal("   ", Ui.Text(form, "regcode_textbox"));
 			}
 		}
 
@@ -169,10 +175,8 @@ namespace DorsaVia.Windows.Forms.Tests
 		{
 			using (AboutForm form = Demo("HDG", "DE"))
 			{
-				Registration(form);
+				Assert.Equal(new[] { "Fehlgeschlagen!" }, EnterKey(form, "12345"));
 				TextBox key = Ui.Find<TextBox>(form, "regcode_textbox");
-				key.Text = "12345";
-				Assert.Equal(new[] { "Fehlgeschlagen!" }, Ui.WithDialogs(() => Ui.Find<Button>(form, "register_button").PerformClick()));
 				Assert.Equal("", key.Text);
 				Assert.True(key.Focused);
 				Assert.Equal("", form.RegCode);
