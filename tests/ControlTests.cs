@@ -9,14 +9,6 @@ namespace DorsaVia.Windows.Forms.Tests
 {
 	public class ControlTests
 	{
-		static Bitmap Fill(Color color, int width = 60, int height = 40)
-		{
-			Bitmap bitmap = new Bitmap(width, height);
-			using (Graphics g = Graphics.FromImage(bitmap))
-				g.Clear(color);
-			return bitmap;
-		}
-
 		static Form Host(Control control)
 		{
 			Form form = new Form { ClientSize = new Size(240, 200) };
@@ -66,7 +58,7 @@ namespace DorsaVia.Windows.Forms.Tests
 		{
 			HorizontalTouchIconBar bar = new HorizontalTouchIconBar { Size = new Size(240, 40), ItemWidth = 60 };
 			foreach (Color color in Strip)
-				bar.Items.Add(new TouchIconBarItem { Image = Fill(color), ActiveImage = Fill(Color.White), TapImage = Fill(Color.Black) });
+				bar.Items.Add(new TouchIconBarItem { Image = Ui.Fill(color, 60, 40), ActiveImage = Ui.Fill(Color.White, 60, 40), TapImage = Ui.Fill(Color.Black, 60, 40) });
 			bar.ActiveItemChanged += id => changed.Add(id);
 			bar.ActiveItemSelected += id => selected.Add(id);
 			Host(bar);
@@ -140,7 +132,7 @@ namespace DorsaVia.Windows.Forms.Tests
 		public void AnnouncerCentresTheTitleWithItsShadowAndWrapsALongSubtitleBelow()
 		{
 			ModuleAnnouncer announcer = new ModuleAnnouncer { Size = new Size(240, 160), BackColor = Color.Black, ForeColor = Color.White };
-			announcer.BackgroundImage = Fill(Color.Blue, 10, 10);
+			announcer.BackgroundImage = Ui.Fill(Color.Blue, 10, 10);
 			Form form = Host(announcer);
 			announcer.Show("Title", "A subtitle far too long for one line of this announcer, so it wraps");
 			Bitmap drawn = Ui.Draw(announcer);

@@ -44,12 +44,9 @@ namespace DorsaVia.Windows.Forms.Tests
 		[Fact]
 		public void FullscreenSplashShowsTheImageAtTheTopAndBothLinesAtTheBottomEdge()
 		{
-			Bitmap image = new Bitmap(100, 100);
-			using (Graphics g = Graphics.FromImage(image))
-				g.Clear(Color.Red);
 			using (FullscreenSplash splash = new FullscreenSplash())
 			{
-				splash.SplashImage = image;
+				splash.SplashImage = Ui.Fill(Color.Red, 100, 100);
 				// The caller sets the texts at once; the form reaches full screen after that.
 				splash.Show();
 				splash.SetVersionText("Version 2");

@@ -61,6 +61,15 @@ namespace DorsaVia.Windows.Forms.Tests
 			return new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
 		}
 
+		/// <summary>A picture of one colour.</summary>
+		public static Bitmap Fill(Color color, int width, int height)
+		{
+			Bitmap bitmap = new Bitmap(width, height);
+			using (Graphics g = Graphics.FromImage(bitmap))
+				g.Clear(color);
+			return bitmap;
+		}
+
 		public static Bitmap Draw(Control control)
 		{
 			Bitmap bitmap = new Bitmap(control.Width, control.Height);
