@@ -118,8 +118,9 @@ namespace DorsaVia.Windows.Forms
                     myTimer.Enabled = true;
                 }
 
-                // The strip is only rebuilt when the item count changes.
-                if(oldcount != items.Count || iconBG == null) RecalculateIconBG();
+                // The strip is only rebuilt when the item count, the height or the item width
+                // changes.
+                if(oldcount != items.Count || iconBG == null || iconBG.Height != Height || iconBG.Width != items.Count * ItemWidth) RecalculateIconBG();
                 oldcount = items.Count;
                
                 if(offi == null) offi = new Bitmap(Width, Height);
@@ -164,8 +165,8 @@ namespace DorsaVia.Windows.Forms
         {
             get { return bgImage; }
             // The control takes ownership of the image: the previous one is disposed when
-            // replaced.
-            set { if (bgImage != null) bgImage.Dispose(); bgImage = value; this.Invalidate(); }
+            // replaced by another.
+            set { if (bgImage != null && bgImage != value) bgImage.Dispose(); bgImage = value; this.Invalidate(); }
         }
 
         private int SceenpointToItem(int x)
@@ -315,7 +316,8 @@ namespace DorsaVia.Windows.Forms
 
         private void myTimer_Tick(object sender, EventArgs e)
         {
-            if (items.Count > 0)
+            // With no width, as in a minimized form, there is nothing to snap until it has one.
+            if (items.Count > 0 && Width > 0)
             {
                 if (iconBG == null) RecalculateIconBG();
 
@@ -401,13 +403,14 @@ namespace DorsaVia.Windows.Forms
         }
 
         /// <summary>
-        /// The back buffer must match the new size. The flags are cleared and the snap restarts
-        /// because Width changes all positions.
+        /// The back buffer must match the new size, so OnPaint makes it anew; a size of zero, as
+        /// in a minimized form, has none. The flags are cleared and the snap restarts because
+        /// Width changes all positions.
         /// </summary>
         private void HorizontalTouchIconBar_Resize(object sender, EventArgs e)
         {
             if (offi != null)offi.Dispose();
-            offi = new Bitmap(Width, Height);
+            offi = null;
             leftGo = false;
             rightGo = false;
             myTimer.Enabled = true;

@@ -6,8 +6,8 @@ using System.Windows.Forms;
 namespace DorsaVia.Windows.Forms
 {
 	/// <summary>
-	/// Each image setter disposes the image it replaces, so an image given here must not be shared
-	/// or used after it is replaced.
+	/// Each image setter disposes the image it replaces, unless it is given that same image again,
+	/// so an image given here must not be shared or used after it is replaced.
 	/// </summary>
 	public class TouchIconBarItem : System.ComponentModel.Component
 	{
@@ -37,27 +37,26 @@ namespace DorsaVia.Windows.Forms
 		public Image Image
 		{
 			get { return image; }
-			set	{ if ( image != null ) image.Dispose(); image = value; }
+			set	{ if ( image != null && image != value ) image.Dispose(); image = value; }
 		}
 
 		public Image ActiveImage
 		{
 			get { if ( activeImage == null ) return Image; else return activeImage; }
-			set { if ( activeImage != null ) activeImage.Dispose(); activeImage = value; }
+			set { if ( activeImage != null && activeImage != value ) activeImage.Dispose(); activeImage = value; }
 		}
 
 		public Image TapImage
 		{
-			// Falls back to the stored active image, not to Image, so this is null unless a tap or
-			// active image is set.
-			get { if ( tapImage == null ) return activeImage; else return tapImage; }
-			set { if ( tapImage != null ) tapImage.Dispose(); tapImage = value; }
+			// Falls back to ActiveImage, which falls back to Image.
+			get { if ( tapImage == null ) return ActiveImage; else return tapImage; }
+			set { if ( tapImage != null && tapImage != value ) tapImage.Dispose(); tapImage = value; }
 		}
 
 		public Image IconImage
 		{
 			get { return iconImage; }
-			set { if ( iconImage != null ) iconImage.Dispose(); iconImage = value; }
+			set { if ( iconImage != null && iconImage != value ) iconImage.Dispose(); iconImage = value; }
 		}
 	}
 }

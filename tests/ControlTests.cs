@@ -71,6 +71,8 @@ namespace DorsaVia.Windows.Forms.Tests
 		{
 			List<int> changed = new List<int>(), selected = new List<int>();
 			HorizontalTouchIconBar bar = Bar(changed, selected);
+			// An item given its own image again keeps it.
+			bar.Items[0].ActiveImage = bar.Items[0].ActiveImage;
 			// The tapped point shows item 3 of the slid strip.
 			int x = Columns(Ui.Draw(bar), 20, Strip[3]).First() + 5;
 
@@ -87,6 +89,14 @@ namespace DorsaVia.Windows.Forms.Tests
 			Assert.Empty(Columns(snapped, 20, Strip[3]));
 			Assert.Equal(Strip[2].ToArgb(), snapped.GetPixel(active.First() - 1, 20).ToArgb());
 			Assert.Equal(Strip[4].ToArgb(), snapped.GetPixel(active.Last() + 1, 20).ToArgb());
+
+			// After a minimized host gave it no size, the strip follows a new item width.
+			bar.Width = 0;
+			Ui.Pump(50);
+			bar.ItemWidth = 30;
+			bar.Width = 240;
+			Ui.Pump(300);
+			Assert.Equal(Enumerable.Range(210, 30), Columns(Ui.Draw(bar), 20, Strip[7]));
 			bar.FindForm().Dispose();
 		}
 
@@ -96,9 +106,13 @@ namespace DorsaVia.Windows.Forms.Tests
 			List<int> changed = new List<int>(), selected = new List<int>();
 			HorizontalTouchIconBar bar = Bar(changed, selected);
 			int start = Columns(Ui.Draw(bar), 20, Color.White).First() + 30;
+			// An item with only its Image shows it under the finger while dragged.
+			bar.Items[0].ActiveImage = null;
+			bar.Items[0].TapImage = null;
 
 			Ui.Raise(bar, "OnMouseDown", Ui.Touch(start, 20));
 			Assert.Equal(new[] { 0 }, selected);
+			Assert.Equal(Strip[0].ToArgb(), Ui.Draw(bar).GetPixel(start, 20).ToArgb());
 			Ui.Raise(bar, "OnMouseMove", Ui.Touch(150, 20));
 			Assert.Equal(5, bar.ActiveID);
 			Assert.Equal(Enumerable.Range(120, 60), Columns(Ui.Draw(bar), 20, Color.Black));
