@@ -640,8 +640,8 @@ namespace DorsaVia.Windows.Forms
 
         /// <summary>
         /// langIDs must not be null, because its Length is read first. An empty array skips
-        /// InitializeComponent, so no controls are built, and Close is called from inside the
-        /// constructor. SelectedLanguage then stays "EN".
+        /// InitializeComponent, so no controls are built, and the form closes as soon as it is
+        /// loaded. SelectedLanguage then stays "EN".
         /// </summary>
         public LanguageChooserDialog(string[] langIDs)
         {
@@ -669,7 +669,7 @@ namespace DorsaVia.Windows.Forms
                 
             }
             else
-                this.Close();
+                this.Load += delegate { this.Close(); };
         }
 
         /// <summary>

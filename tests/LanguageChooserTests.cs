@@ -63,6 +63,13 @@ namespace DorsaVia.Windows.Forms.Tests
 			Rectangle panel;
 			Assert.Equal("EN", Choose(new[] { "FR" }, null, out cells, out panel));
 			Assert.Equal(new[] { "Français" }, cells);
+
+			// With no codes the dialog closes by itself.
+			using (LanguageChooserDialog none = new LanguageChooserDialog(new string[0]))
+			{
+				Assert.Empty(Ui.WithDialogs(() => none.ShowDialog()));
+				Assert.Equal("EN", none.SelectedLanguage);
+			}
 		}
 	}
 }
