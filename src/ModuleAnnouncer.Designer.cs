@@ -13,6 +13,9 @@ namespace DorsaVia.Windows.Forms {
             if (disposing && (components != null)) {
                 components.Dispose();
             }
+            if (disposing && (myImage != null)) {
+                myImage.Dispose();
+            }
             base.Dispose(disposing);
         }
 

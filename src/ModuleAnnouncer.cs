@@ -81,11 +81,15 @@ namespace DorsaVia.Windows.Forms
 
         /// <summary>
         /// Draws everything into myImage first and copies it to the screen in one call. myImage is
-        /// created only by the Resize handler, so painting depends on a resize having happened.
+        /// made here at the current size, and dropped by the Resize handler.
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
+            if (myImage == null)
+                myImage = new Bitmap(this.Width, this.Height);
             Graphics g = Graphics.FromImage(myImage);
+            SolidBrush brush = new SolidBrush(this.ForeColor);
+            SolidBrush shadowBrush = new SolidBrush(ShadowColor);
 
             // regular "BackgroundImage"
             g.Clear(this.BackColor);
@@ -102,7 +106,7 @@ namespace DorsaVia.Windows.Forms
             g.DrawString(
                 Title,
                 font,
-                new SolidBrush(ShadowColor),
+                shadowBrush,
                 ((float)this.Width - size.Width) / 2f + 1f,
                 ((float)(this.Height / 2) - size.Height) + 1);
 
@@ -110,12 +114,13 @@ namespace DorsaVia.Windows.Forms
             g.DrawString(
                 Title,
                 font,
-                new SolidBrush(this.ForeColor),
+                brush,
                 ((float)this.Width - size.Width) / 2.0F,
                 ((float)(this.Height / 2) - size.Height));
 
             // we need to try to keep 95% of the width
             int width = (int)((double)this.Width * 0.95);
+            font.Dispose();
             font = new Font(FontFamily.GenericSansSerif, 11.0F, FontStyle.Regular);
 
             /* if we CANT fit it, do a WRAP-AROUND */
@@ -137,7 +142,7 @@ namespace DorsaVia.Windows.Forms
                         g.DrawString(
                             line,
                             font,
-                            new SolidBrush(this.ForeColor),
+                            brush,
                             (this.Width - size.Width) / 2f,
                             height);
 
@@ -155,7 +160,7 @@ namespace DorsaVia.Windows.Forms
                 g.DrawString(
                     line,
                     font,
-                    new SolidBrush(this.ForeColor),
+                    brush,
                     (this.Width - size.Width) / 2f,
                     height);
             }
@@ -166,13 +171,15 @@ namespace DorsaVia.Windows.Forms
                 g.DrawString(
                     Subtitle,
                     font,
-                    new SolidBrush(this.ForeColor),
+                    brush,
                     (this.Width - size.Width) / 2.0F,
                     (this.Height / 2));
             }
 
             e.Graphics.DrawImage(myImage, 0, 0);
             font.Dispose();
+            brush.Dispose();
+            shadowBrush.Dispose();
             g.Dispose();
         }
 
@@ -198,11 +205,12 @@ namespace DorsaVia.Windows.Forms
         private Image myImage = null;
         private void ModuleAnnouncer2_Resize(object sender, EventArgs e)
         {
-            // Release the old buffer before replacing it with one that matches the new size.
+            // Release the old buffer; OnPaint makes one that matches the new size. A size of zero,
+            // as in a minimized form, has none.
             if (myImage != null)
                 myImage.Dispose();
 
-            myImage = new Bitmap(this.Width, this.Height);
+            myImage = null;
         }
     }
 }

@@ -145,6 +145,12 @@ namespace DorsaVia.Windows.Forms.Tests
 		[Fact]
 		public void AnnouncerCentresTheTitleWithItsShadowAndWrapsALongSubtitleBelow()
 		{
+			// Painted before any resize, then given no height, as in a minimized form.
+			using (ModuleAnnouncer unsized = new ModuleAnnouncer { BackColor = Color.Black })
+			{
+				Assert.Equal(Color.Black.ToArgb(), Ui.Draw(unsized).GetPixel(0, 0).ToArgb());
+				unsized.Height = 0;
+			}
 			ModuleAnnouncer announcer = new ModuleAnnouncer { Size = new Size(240, 160), BackColor = Color.Black, ForeColor = Color.White };
 			announcer.BackgroundImage = Ui.Fill(Color.Blue, 10, 10);
 			Form form = Host(announcer);
