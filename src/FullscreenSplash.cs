@@ -68,18 +68,20 @@ namespace DorsaVia.Windows.Forms
             if ( versionText.Length > 0 || statusText.Length > 0 )
             {
                 Font font = new Font(System.Drawing.FontFamily.GenericMonospace, 8.0F, System.Drawing.FontStyle.Regular);
+                SolidBrush brush = new SolidBrush(this.ForeColor);
                 SizeF versionSize = g.MeasureString(versionText, font);
                 SizeF statusSize = g.MeasureString(statusText, font);
                 if ( statusText.Length > 0 )
                 {
-                    g.DrawString(versionText, font, new SolidBrush(this.ForeColor), 0.0F, this.Height - statusSize.Height - versionSize.Height);
-                    g.DrawString(statusText, font, new SolidBrush(this.ForeColor), 0.0F, this.Height - statusSize.Height);
+                    g.DrawString(versionText, font, brush, 0.0F, this.Height - statusSize.Height - versionSize.Height);
+                    g.DrawString(statusText, font, brush, 0.0F, this.Height - statusSize.Height);
                 }
                 else
                 {
-                    g.DrawString(versionText, font, new SolidBrush(this.ForeColor), 0.0F, this.Height - versionSize.Height);
+                    g.DrawString(versionText, font, brush, 0.0F, this.Height - versionSize.Height);
                 }
                 font.Dispose();
+                brush.Dispose();
             }
 			e.Graphics.DrawImage(offi, 0, 0);
 			g.Dispose();
