@@ -375,9 +375,16 @@ namespace DorsaVia.Windows.Forms
 				this.orientation = orientation_local;
 				// Each layout method creates a fresh set of controls and assigns them to the same
 				// fields, so the old set is removed first; otherwise both sets would sit on the
-				// form. Texts, images and visibility set on the old controls are lost and are
-				// applied again below.
+				// form. It is disposed with its menu and keyboard, so their handles are released.
+				// Texts, images and visibility set on the old controls are lost and are applied
+				// again below.
+				Control[] oldControls = new Control[this.Controls.Count];
+				this.Controls.CopyTo(oldControls, 0);
 				this.Controls.Clear();
+				foreach (Control oldControl in oldControls)
+					oldControl.Dispose();
+				this.mainMenu1.Dispose();
+				this.inputPanel1.Dispose();
 
 				switch(orientation_local)
 				{
