@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 
-using DorsaVia.Windows.Forms;
-
 namespace DorsaVia.Windows.Forms
 {
     public partial class HorizontalTouchIconBar : UserControl
@@ -19,7 +17,7 @@ namespace DorsaVia.Windows.Forms
         Image iconBG = null;
         int activeID = -1;
 
-        int value = -1;
+        int touchPoint = -1;
 
         int oldcount = -1;
         int lastShift = 0;
@@ -48,7 +46,7 @@ namespace DorsaVia.Windows.Forms
         protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
         {
             // Keeps item width in step with DPI scaling of the control.
-            ItemWidth = (int)((float)ItemWidth * factor.Width);
+            ItemWidth = (int)(ItemWidth * factor.Width);
             
             base.ScaleControl(factor, specified);
         }
@@ -112,9 +110,9 @@ namespace DorsaVia.Windows.Forms
             {
                 // On the first paint the touch point is centred, and the timer snaps the active
                 // item under it.
-                if(value == -1)
+                if(touchPoint == -1)
                 {
-                    value = Width / 2;
+                    touchPoint = Width / 2;
                     myTimer.Enabled = true;
                 }
 
@@ -131,20 +129,20 @@ namespace DorsaVia.Windows.Forms
 
                 // The strip slides against the touch point so the first item's left edge is
                 // reachable at the left edge and the last item's right edge at the right. For
-                // example, with Width 240, ItemWidth 60 and 8 items (strip 480 wide), value 120
-                // gives gradientIndex 120 - 30 + 30 = 120 and shiftAmount 120 * 480 / 240 - 120 =
-                // 120.
-                int gradientIndex = value - ItemWidth / 2 + value * ItemWidth / Width;
+                // example, with Width 240, ItemWidth 60 and 8 items (strip 480 wide), touchPoint
+                // 120 gives gradientIndex 120 - 30 + 30 = 120 and shiftAmount 120 * 480 / 240 - 120
+                // = 120.
+                int gradientIndex = touchPoint - ItemWidth / 2 + touchPoint * ItemWidth / Width;
                 
-                // This must stay the same formula as in myTimer_Tick and SceenpointToItem, or the
+                // This must stay the same formula as in myTimer_Tick and ScreenpointToItem, or the
                 // snap target and the drawn strip disagree.
                 int shiftAmount = gradientIndex * iconBG.Width / Width - gradientIndex;
                 lastShift = shiftAmount;
 
                 g.DrawImage(iconBG, -shiftAmount, 0);
 
-                if (movin) g.DrawImage(items[ActiveID].TapImage, new Rectangle(value - ItemWidth / 2, 0, ItemWidth, Height), new Rectangle(0, 0, items[ActiveID].TapImage.Width, items[ActiveID].TapImage.Height), GraphicsUnit.Pixel);                
-                else g.DrawImage(items[ActiveID].ActiveImage, new Rectangle(value - ItemWidth / 2, 0, ItemWidth, Height), new Rectangle(0, 0, items[ActiveID].ActiveImage.Width, items[ActiveID].ActiveImage.Height), GraphicsUnit.Pixel);
+                if (movin) g.DrawImage(items[ActiveID].TapImage, new Rectangle(touchPoint - ItemWidth / 2, 0, ItemWidth, Height), new Rectangle(0, 0, items[ActiveID].TapImage.Width, items[ActiveID].TapImage.Height), GraphicsUnit.Pixel);                
+                else g.DrawImage(items[ActiveID].ActiveImage, new Rectangle(touchPoint - ItemWidth / 2, 0, ItemWidth, Height), new Rectangle(0, 0, items[ActiveID].ActiveImage.Width, items[ActiveID].ActiveImage.Height), GraphicsUnit.Pixel);
                 
                 e.Graphics.DrawImage(offi, 0, 0);
                 
@@ -169,7 +167,7 @@ namespace DorsaVia.Windows.Forms
             set { if (bgImage != null && bgImage != value) bgImage.Dispose(); bgImage = value; this.Invalidate(); }
         }
 
-        private int SceenpointToItem(int x)
+        private int ScreenpointToItem(int x)
         {
             int gradientIndex = x - ItemWidth / 2 + x * ItemWidth / Width;
 
@@ -238,7 +236,7 @@ namespace DorsaVia.Windows.Forms
             
             mouseDownAt = Environment.TickCount;
             
-            if (ActiveID == -1) { value = e.X; this.Invalidate(); }
+            if (ActiveID == -1) { touchPoint = e.X; this.Invalidate(); }
             
             // Stops the snap animation so it does not fight the finger.
             myTimer.Enabled = false;
@@ -264,7 +262,7 @@ namespace DorsaVia.Windows.Forms
 
             // After a drag the item is taken from the finger position mapping; after a plain tap
             // it is the strip item under the finger, offset by the last drawn shift.
-            if(movin)ActiveID = SceenpointToItem(e.X);
+            if(movin)ActiveID = ScreenpointToItem(e.X);
             else ActiveID = ItemAtX(lastShift + e.X);
 
             leftGo = false;
@@ -279,13 +277,13 @@ namespace DorsaVia.Windows.Forms
             {
                 // A drag only starts when pressing on the active icon; once it has started, any
                 // position is followed.
-                if (movin || (e.X >= value - ItemWidth / 2 && e.X <= value + ItemWidth / 2))
+                if (movin || (e.X >= touchPoint - ItemWidth / 2 && e.X <= touchPoint + ItemWidth / 2))
                 {
-                    value = e.X;
+                    touchPoint = e.X;
                     int oldID = ActiveID;
                     // This writes the field, not ActiveID, so the setter does not restart the snap
                     // timer while the finger is down.
-                    activeID = SceenpointToItem(e.X);
+                    activeID = ScreenpointToItem(e.X);
                     this.Invalidate();
 
                     if(!movin)if (ActiveItemSelected != null) ActiveItemSelected(ActiveID);
@@ -321,12 +319,12 @@ namespace DorsaVia.Windows.Forms
             {
                 if (iconBG == null) RecalculateIconBG();
 
-                int gradientIndex = value - ItemWidth / 2 + value * ItemWidth / Width;
+                int gradientIndex = touchPoint - ItemWidth / 2 + touchPoint * ItemWidth / Width;
 
                 int shiftAmount = gradientIndex * iconBG.Width / Width - gradientIndex;
 
                 int iconPos = ItemStartX(ActiveID) - shiftAmount;
-                int touchPos = value - ItemWidth / 2;
+                int touchPos = touchPoint - ItemWidth / 2;
 
                 // Both flags set means the coarse Width/32 steps have passed the target in both
                 // directions. The loop below then fine-tunes one pixel at a time, stopping on an
@@ -338,13 +336,13 @@ namespace DorsaVia.Windows.Forms
                     rightGo = false;
                     while (iconPos != touchPos && (!leftGo || !rightGo))
                     {
-                        if (iconPos < touchPos) { value--; leftGo = true; }
-                        if (iconPos > touchPos) { value++; rightGo = true; }
+                        if (iconPos < touchPos) { touchPoint--; leftGo = true; }
+                        if (iconPos > touchPos) { touchPoint++; rightGo = true; }
 
-                        gradientIndex = value - ItemWidth / 2 + value * ItemWidth / Width;
+                        gradientIndex = touchPoint - ItemWidth / 2 + touchPoint * ItemWidth / Width;
                         shiftAmount = gradientIndex * iconBG.Width / Width - gradientIndex;
                         iconPos = ItemStartX(ActiveID) - shiftAmount;
-                        touchPos = value - ItemWidth / 2;
+                        touchPos = touchPoint - ItemWidth / 2;
                     }
                     // The snap is finished, so the timer stops; it is only restarted by a
                     // selection, key or resize.
@@ -361,8 +359,8 @@ namespace DorsaVia.Windows.Forms
                     
                     // Coarse step, for example 7 px at Width 240. The flags record which way the
                     // icon has moved, to detect overshoot.
-                    if (iconPos < touchPos) { value -= Width / 32; leftGo = true; }
-                    if (iconPos > touchPos) { value += Width / 32; rightGo = true; }
+                    if (iconPos < touchPos) { touchPoint -= Width / 32; leftGo = true; }
+                    if (iconPos > touchPos) { touchPoint += Width / 32; rightGo = true; }
                     this.Invalidate();
                 }
 
