@@ -32,8 +32,8 @@ namespace DorsaVia.Windows.Forms {
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
-            this.Name = "ModuleAnnouncer2";
-            this.Resize += new System.EventHandler(this.ModuleAnnouncer2_Resize);
+            this.Name = "ModuleAnnouncer";
+            this.Resize += new System.EventHandler(this.ModuleAnnouncer_Resize);
             this.ResumeLayout(false);
 
         }

@@ -107,19 +107,19 @@ namespace DorsaVia.Windows.Forms
                 Title,
                 font,
                 shadowBrush,
-                ((float)this.Width - size.Width) / 2f + 1f,
-                ((float)(this.Height / 2) - size.Height) + 1);
+                (this.Width - size.Width) / 2f + 1f,
+                (this.Height / 2 - size.Height) + 1);
 
             /* then apply the title */
             g.DrawString(
                 Title,
                 font,
                 brush,
-                ((float)this.Width - size.Width) / 2.0F,
-                ((float)(this.Height / 2) - size.Height));
+                (this.Width - size.Width) / 2.0F,
+                (this.Height / 2 - size.Height));
 
             // we need to try to keep 95% of the width
-            int width = (int)((double)this.Width * 0.95);
+            int width = (int)(this.Width * 0.95);
             font.Dispose();
             font = new Font(FontFamily.GenericSansSerif, 11.0F, FontStyle.Regular);
 
@@ -203,7 +203,7 @@ namespace DorsaVia.Windows.Forms
         }
 
         private Image myImage = null;
-        private void ModuleAnnouncer2_Resize(object sender, EventArgs e)
+        private void ModuleAnnouncer_Resize(object sender, EventArgs e)
         {
             // Release the old buffer; OnPaint makes one that matches the new size. A size of zero,
             // as in a minimized form, has none.
