@@ -97,7 +97,7 @@ namespace DorsaVia.Windows.Forms
 			if (this.InvokeRequired)
 			{
 				// Invoke blocks the calling thread until the UI thread has run the update.
-				this.Invoke(this.dUpdateStatus, new Object[] {(Object) status});
+				this.Invoke(this.dUpdateStatus, new Object[] {status});
 			}
 			else
 			{
