@@ -90,7 +90,7 @@ namespace DorsaVia.Windows.Forms
 				this.Text = this.prodname;
 
 				//Remove registration tab if productstatus is "unlocked".
-				if(this.RPN == null || (this.RPN != null && this.RPN.Trim().Length == 0)) 
+				if(this.RPN == null || this.RPN.Trim().Length == 0) 
 				{
 			
 					// Index 1 is the registration page.
@@ -673,7 +673,7 @@ namespace DorsaVia.Windows.Forms
 		#endregion
 
 		#region components
-		#region V.600.PORTRAIT.VGA
+		#region V.240.SQUARE
 		/// <summary>
 		/// Square layout with a 240x188 client area. It creates the same fields as the other two
 		/// layouts.
